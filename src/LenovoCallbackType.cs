@@ -1,0 +1,10 @@
+public enum LenovoCallbackType
+{
+	/// <summary>
+	/// Quit is 3, the same slot that I9377CallbackType gives to Logout.
+	/// </summary>
+	Init,
+	Login,
+	Pay,
+	Quit
+}

@@ -1,0 +1,9 @@
+public enum P350CallbackStateCode
+{
+    /// <summary>
+    /// Success is 0 here, so an unset value reads as Success.
+    /// </summary>
+    Success = 0,
+    Failed,
+    Cancel
+}
