@@ -7,6 +7,183 @@ using GameClientNet;
 
 public partial class AccountControl : MonoBehaviour
 {
+    /// <summary>
+    /// Reply codes of the login server; "6" to "9" are written as they are below.
+    /// </summary>
+    public const string Regist_Succeed_New_User = "0";
+    public const string Login_Succeed_Exist_Actor = "1";
+    public const string Account_Not_Exist = "2";
+    public const string Account_Locked = "3";
+    public const string Password_Not_Correct = "4";
+    public const string Account_Exist_On_Regist = "5";
+    public const string Server_WeiHu = "10";
+
+    public Account account = new Account();
+
+    public ChannelType Channel = ChannelType.NULL;
+
+    public AdvertisementType ADType = AdvertisementType.NONE;
+
+    public StoreType BranchChannel = StoreType.NONE;
+
+    /// <summary>
+    /// The area that the game is set for
+    /// </summary>
+    public AreaType areaType = AreaType.China;
+
+    public uint udid;
+
+    /// <summary>
+    /// The session key that the login server gives, sent on to the game logic server
+    /// </summary>
+    public string mess;
+
+    /// <summary>
+    /// The game logic server of the last login
+    /// </summary>
+    public Uri uri;
+
+    public int currentServerId = 1;
+
+    public bool IsLoginSdk;
+
+    static AccountControl instance;
+    public static AccountControl GetInstance()
+    {
+        return instance;
+    }
+
+    void Awake()
+    {
+        instance = this;
+    }
+
+    public AreaType GetAreaType()
+    {
+        return areaType;
+    }
+
+    public int GetCustomChannel()
+    {
+        return (int)Channel;
+    }
+
+    /// <summary>
+    /// Keeps each account used on this device, a line "name,password" each.
+    /// </summary>
+    public void SaveUserInfo(string name, string password)
+    {
+        string userInfo = name + "," + password;
+        List<string> userInfos = new List<string>(PlayerPrefs.GetString("userInfos").Split('\n', StringSplitOptions.RemoveEmptyEntries));
+        userInfos.Remove(userInfo);
+        userInfos.Insert(0, userInfo);
+        PlayerPrefs.SetString("userInfos", string.Join("\n", userInfos));
+        PlayerPrefs.Save();
+    }
+
+    /// <summary>
+    /// Connects to the game logic server and waits until it is connected or has failed.
+    /// </summary>
+    /// <param name="timeout">milliseconds</param>
+    public IEnumerator ConnectServer(string host, ushort port, int timeout)
+    {
+        NetManager.GetInstance().Connect(host, port, timeout);
+        while (NetManager.GetInstance().IsConnecting)
+        {
+            yield return null;
+        }
+    }
+
+    public IEnumerator Login(string name, string password, int serverId, bool showLoading, ChannelType curChannel)
+    {
+        if (showLoading)
+        {
+            LoadingControl.GetInstance().StartLoading(1);
+        }
+        WWWForm loginForm = new WWWForm();
+        loginForm.AddField("username", name);
+        loginForm.AddField("password", password);
+        loginForm.AddField("server", serverId);
+        loginForm.AddField("channel", (int)(curChannel == ChannelType.NULL ? Channel : curChannel));
+        loginForm.AddField("branch", ((byte)BranchChannel));
+        loginForm.AddField("idfa", GameManager.GetDeviceID());
+        loginForm.AddField("v1", ResManager.GetInstance().GetClientVersion().version1);
+        loginForm.AddField("v2", ResManager.GetInstance().GetClientVersion().version2);
+        loginForm.AddField("v3", ResManager.GetInstance().GetClientVersion().version3);
+        account.name = name;
+
+        WWW loginWWW = new WWW(Config.LoginServerURL + Config.LoginInterface, loginForm);
+        yield return loginWWW;
+        Debug.Log("Login : " + loginWWW.text);
+
+        if (loginWWW.error != null && !loginWWW.error.Equals(string.Empty))
+        {
+            LoadingControl.GetInstance().EndLoading(1);
+            TipManager.GetInstance().ShowTip(20054);
+        }
+        else
+        {
+            PlayerPrefs.SetInt("logicid", serverId);
+            PlayerPrefs.Save();
+            string[] strList = loginWWW.text.Split(',');
+            string status = strList[0];
+            switch (status)
+            {
+                case Regist_Succeed_New_User:
+                case Login_Succeed_Exist_Actor:
+                    udid = uint.Parse(strList[1]);
+                    account.id = udid;
+                    mess = strList[3];
+                    if (strList.Length > 4)
+                    {
+                        account.isGM = byte.Parse(strList[4]);
+                    }
+                    Debug.Log(status == Regist_Succeed_New_User ? "Regist_Succeed_New_User" : "Login_Succeed_Exist_Actor");
+                    uri = new Uri("http://" + strList[2]);
+                    yield return StartCoroutine(ConnectServer(uri.Host, (ushort)uri.Port, 200));
+                    if (NetManager.GetInstance().Connected)
+                    {
+                        PlayerAction.GetInstance().InitPlayer(udid, mess);
+                    }
+                    else
+                    {
+                        Debug.Log("Create connection failed.");
+                        LoadingControl.GetInstance().EndLoading(1);
+                        TipManager.GetInstance().ShowTip(20054);
+                        NetManager.GetInstance().CloseNet();
+                    }
+                    break;
+                case Account_Not_Exist:
+                case Password_Not_Correct:
+                    Debug.Log(status == Account_Not_Exist ? "Account_Not_Exist" : "Password_Not_Correct");
+                    TipManager.GetInstance().ShowTip(21);
+                    LoadingControl.GetInstance().EndLoading(1);
+                    break;
+                case Account_Locked:
+                    Debug.Log("Account_Locked");
+                    TipManager.GetInstance().ShowTip(20078);
+                    LoadingControl.GetInstance().EndLoading(1);
+                    break;
+                case "6":
+                    TipManager.GetInstance().ShowTip(20074);
+                    LoadingControl.GetInstance().EndLoading(1);
+                    break;
+                case "7":
+                    TipManager.GetInstance().ShowVersionErrorTip(Config.ConfigString[2537]);
+                    LoadingControl.GetInstance().EndLoading(1);
+                    break;
+                case "9":
+                    TipManager.GetInstance().ShowTip(20082);
+                    LoadingControl.GetInstance().EndLoading(1);
+                    break;
+                case Server_WeiHu:
+                    TipManager.GetInstance().ShowTip(50020);
+                    LoadingControl.GetInstance().EndLoading(1);
+                    break;
+            }
+        }
+    }
+
     public IEnumerator Regist(string name, string password,string idfa="",ChannelType curChannel=ChannelType.NULL)
     {
 		
@@ -303,7 +480,6 @@ public partial class AccountControl : MonoBehaviour
         }
         else
         {
-            JsonData jsonData = JsonMapper.ToObject(loginWWW.text);
             string[] strList = loginWWW.text.Split(',');
             string status = string.Empty;
             string logic = string.Empty;

@@ -1,0 +1,6 @@
+public enum AreaType
+{
+	China,
+	Russian,
+	Formosa
+}

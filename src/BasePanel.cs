@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class BasePanel : MonoBehaviour
+{
+    public virtual void Refresh()
+    {
+    }
+}

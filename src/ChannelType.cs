@@ -1,0 +1,5 @@
+public enum ChannelType
+{
+	NULL,
+	App_Store
+}
