@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -9,11 +10,13 @@ public class ResourceTests : SceneTest
     public void AFirstStartDownloadsTheUpdateAndASecondStartDoesNot()
     {
         string first = Output();
-        Assert.Contains("DownloadTitle: " + Config.ConfigString[1500].Replace("{A}", "34"), first);
+        string[] files = Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "res"));
+        long size = files.Sum(file => new FileInfo(file).Length);
+        Assert.Contains("DownloadTitle: " + Config.ConfigString[1500].Replace("{A}", size.ToString()), first);
         Assert.Contains("DownloadPercent: 33%", first);
         int shown = first.IndexOf("DownloadPanel shown");
         Assert.InRange(first.IndexOf("DownloadPanel hidden", shown), shown, first.IndexOf("StartPanel shown"));
-        foreach (string file in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "res")))
+        foreach (string file in files)
         {
             Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(Path.Combine(Application.persistentDataPath, "res", Path.GetFileName(file))));
         }

@@ -43,7 +43,7 @@ namespace UnityEngine
             return coroutine;
         }
 
-        public static void Frame()
+        static void Frame()
         {
             foreach (MonoBehaviour component in notStarted.ToArray())
             {
