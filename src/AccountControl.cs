@@ -8,7 +8,7 @@ using GameClientNet;
 public partial class AccountControl : MonoBehaviour
 {
     /// <summary>
-    /// Reply codes of the login server; "6" to "9" are written as they are below.
+    /// Reply codes of the login server; the switches below write "6" to "9" as literals.
     /// </summary>
     public const string Regist_Succeed_New_User = "0";
     public const string Login_Succeed_Exist_Actor = "1";
