@@ -580,7 +580,7 @@ public partial class AccountControl : MonoBehaviour
 		loginForm.AddField("branch", ((byte)BranchChannel));
 
         Debug.Log("channelId::==+channelId"+ channelId);
-        account.name = name;
+        account.name = userId;
 
         WWW loginWWW = new WWW(Config.LoginServerURL + Config.LoginInterfaceLJ, loginForm);
 
@@ -710,7 +710,7 @@ public partial class AccountControl : MonoBehaviour
 		loginForm.AddField("branch", ((byte)BranchChannel));
 
         Debug.Log("channelId:" + quick_channel);
-        account.name = name;
+        account.name = uid;
 
         WWW loginWWW = new WWW(Config.LoginServerURL + Config.LoginInterfaceQuickSDK, loginForm);
 
@@ -840,7 +840,7 @@ public partial class AccountControl : MonoBehaviour
         loginForm.AddField("newType", 1);
         loginForm.AddField("type", "tanke");
 		loginForm.AddField ("language", GameManager.GetInstance().language.id);
-        account.name = name;
+        account.name = string.Empty;
 
 		Debug.Log ("customChannel : " + Channel);
 
@@ -870,7 +870,7 @@ public partial class AccountControl : MonoBehaviour
                     udid = uint.Parse(strList[1]);
                     account.id = udid;
                     logic = "http://" + strList[2];
-                    UCConfig.account = strList[5];
+                    account.name = UCConfig.account = strList[5];
 					mess=strList[3];
                     if (strList.Length > 4)
                     {
@@ -895,7 +895,7 @@ public partial class AccountControl : MonoBehaviour
                     udid = uint.Parse(strList[1]);
                     account.id = udid;
                     logic = "http://" + strList[2];
-                    UCConfig.account = strList[5];
+                    account.name = UCConfig.account = strList[5];
 					mess=strList[3];
                     if (strList.Length > 4)
                     {

@@ -23,6 +23,17 @@ public class LogicServerTests : SceneTest
     {
         Run("loginuc " + NewName() + " 1");
         Assert.Equal("uc" + AccountControl.GetInstance().udid, UCConfig.account);
+        Assert.Equal(UCConfig.account, AccountControl.GetInstance().account.name);
+    }
+
+    [Theory]
+    [InlineData("loginlj product token channel {0} 1")]
+    [InlineData("loginquick token {0} 3")]
+    public void SdkLoginKeepsTheUsersName(string command)
+    {
+        string name = NewName();
+        Run(string.Format(command, name));
+        Assert.Equal(name, AccountControl.GetInstance().account.name);
     }
 
     [Fact]
