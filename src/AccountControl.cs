@@ -240,9 +240,7 @@ public partial class AccountControl : MonoBehaviour
         else
         {
             string[] strList = registWWW.text.Split(',');
-            string status = string.Empty;
-            string logic = string.Empty;
-            status = strList[0];
+            string status = strList[0];
 			
             switch (status)
             {
@@ -253,7 +251,6 @@ public partial class AccountControl : MonoBehaviour
                     SaveUserInfo(name, password);
                     udid = uint.Parse(strList[1]);
                     account.id = udid;
-                    logic =  "http://"+ strList[2];
 					mess = strList[3];
 					
                     Debug.Log("Regist_Succeed");
@@ -332,9 +329,7 @@ public partial class AccountControl : MonoBehaviour
         else
         {
             string[] strList = registWWW.text.Split(',');
-            string status = string.Empty;
-            string logic = string.Empty;
-            status = strList[0];
+            string status = strList[0];
 
             switch (status)
             {
@@ -345,7 +340,6 @@ public partial class AccountControl : MonoBehaviour
                     SaveUserInfo(name, password);
                     udid = uint.Parse(strList[1]);
                     account.id = udid;
-                    logic = "http://" + strList[2];
                     mess = strList[3];
 
                     Debug.Log("Regist_Succeed");
@@ -481,9 +475,8 @@ public partial class AccountControl : MonoBehaviour
         else
         {
             string[] strList = loginWWW.text.Split(',');
-            string status = string.Empty;
+            string status = strList[0];
             string logic = string.Empty;
-            status = strList[0];
             switch (status)
             {
                 case Regist_Succeed_New_User:
@@ -599,9 +592,8 @@ public partial class AccountControl : MonoBehaviour
             PlayerPrefs.SetInt("logicid", logicid);
             PlayerPrefs.Save();
             string[] strList = loginWWW.text.Split(',');
-            string status = string.Empty;
+            string status = strList[0];
             string logic = string.Empty;
-            status = strList[0];
             switch (status)
             {
                 case Regist_Succeed_New_User:
@@ -729,9 +721,8 @@ public partial class AccountControl : MonoBehaviour
             PlayerPrefs.SetInt("logicid", currentServerId);
             PlayerPrefs.Save();
             string[] strList = loginWWW.text.Split(',');
-            string status = string.Empty;
+            string status = strList[0];
             string logic = string.Empty;
-            status = strList[0];
             switch (status)
             {
                 case Regist_Succeed_New_User:
@@ -824,7 +815,6 @@ public partial class AccountControl : MonoBehaviour
     /// <returns></returns>
     public IEnumerator LoginUC(string sid, int logicid)
     {
-        int customChannel = 0;
         LoadingControl.GetInstance().StartLoading(1);
         WWWForm loginForm = new WWWForm();
         loginForm.AddField("sid", sid);
@@ -860,9 +850,8 @@ public partial class AccountControl : MonoBehaviour
             PlayerPrefs.SetInt("logicid", logicid);
             PlayerPrefs.Save();
             string[] strList = loginWWW.text.Split(',');
-            string status = string.Empty;
+            string status = strList[0];
             string logic = string.Empty;
-            status = strList[0];
 			
             switch (status)
             {
