@@ -260,12 +260,12 @@ public partial class AccountControl : MonoBehaviour
 					{
 						Channel=curChannel;
 					}
-					StartPanel temp=(StartPanel)PanelManager.GetInstance().GetPanel(Config.StartPanel);
-					if (temp!=null)
+					StartPanel startPanel=(StartPanel)PanelManager.GetInstance().GetPanel(Config.StartPanel);
+					if (startPanel!=null)
 					{
-						if (temp.GetLoginItem()!=null)
+						if (startPanel.GetLoginItem()!=null)
 						{	
-							temp.GetLoginItem().OnLoginSDK();
+							startPanel.GetLoginItem().OnLoginSDK();
 						}
 						else
 						{
@@ -432,16 +432,16 @@ public partial class AccountControl : MonoBehaviour
 
     public IEnumerator SetPlayerArea(ushort areaID, ushort provinceID)
     {
-        WWWForm iconForm = new WWWForm();
-        iconForm.AddField("udid", account.id.ToString());
-        iconForm.AddField("district", provinceID);
-		iconForm.AddField("city", areaID);
+        WWWForm areaForm = new WWWForm();
+        areaForm.AddField("udid", account.id.ToString());
+        areaForm.AddField("district", provinceID);
+		areaForm.AddField("city", areaID);
 		
-        WWW iconWWW = new WWW(Config.LoginServerURL + Config.SetPlayerAreaInterface, iconForm);
-        yield return iconWWW;
+        WWW areaWWW = new WWW(Config.LoginServerURL + Config.SetPlayerAreaInterface, areaForm);
+        yield return areaWWW;
 
-        Debug.Log("Receive JSON : " + iconWWW.text);
-        if (iconWWW.error != null && !iconWWW.error.Equals(string.Empty))
+        Debug.Log("Receive JSON : " + areaWWW.text);
+        if (areaWWW.error != null && !areaWWW.error.Equals(string.Empty))
         {
             TipManager.GetInstance().ShowTip(22);
         }
