@@ -26,7 +26,7 @@ public class ResGameObject {
     /// <summary>
     /// ResType为包类型
     /// </summary>
-    public const byte TYPE_BOUNLD = 3;
+    public const byte TYPE_BUNDLE = 3;
 
     /// <summary>
     /// 实体
@@ -36,7 +36,7 @@ public class ResGameObject {
     /// <summary>
     /// 资源类型
     /// </summary>
-    public byte resType = TYPE_BOUNLD;
+    public byte resType = TYPE_BUNDLE;
 
     /// <summary>
     /// 最大量
