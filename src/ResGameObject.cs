@@ -61,7 +61,7 @@ public class ResGameObject {
         if (maxCount > 0)
         {
             // The 1f factor forces float division: 3 of 4 gives 0.75, not integer 0.
-            return (curCount * 1f / maxCount * 1f);
+            return curCount * 1f / maxCount;
         }
         return 0;
     }
